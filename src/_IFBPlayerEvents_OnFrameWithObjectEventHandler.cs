@@ -1,0 +1,7 @@
+namespace AxRendaTra
+{
+  /// <summary>
+  /// Handlers receive the wrapper control as sender.
+  /// </summary>
+  public delegate void _IFBPlayerEvents_OnFrameWithObjectEventHandler(object sender, _IFBPlayerEvents_OnFrameWithObjectEvent e);
+}
