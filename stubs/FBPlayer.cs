@@ -4,6 +4,7 @@
 // milliseconds), then one line per marker, "frame id text". Frames count from 0.
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -227,7 +228,7 @@ namespace RendaTra {
 			return FrameWithUserPause(frameNum);
 		}
 
-		private Marker MarkerAt(List<Marker> list, int index) {
+		private static Marker MarkerAt(List<Marker> list, int index) {
 			return (list != null && index >= 0 && index < list.Count) ? list[index] : null;
 		}
 
@@ -325,10 +326,11 @@ namespace RendaTra {
 			Screen screen = (index >= 0 && index < screens.Length) ? screens[index] : null;
 			deviceName = screen?.DeviceName ?? "";
 			flags = (screen != null && screen.Primary) ? 1 : 0;
-			left = screen?.Bounds.Left ?? 0;
-			top = screen?.Bounds.Top ?? 0;
-			right = screen?.Bounds.Right ?? 0;
-			bottom = screen?.Bounds.Bottom ?? 0;
+			Rectangle bounds = screen?.Bounds ?? Rectangle.Empty;
+			left = bounds.Left;
+			top = bounds.Top;
+			right = bounds.Right;
+			bottom = bounds.Bottom;
 		}
 
 		public void SetFullScreenMonitor(int index) {
