@@ -884,8 +884,7 @@ namespace AxRendaTra {
 
 		public virtual int GetMovieLengthFromFile(string filename) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GetMovieLengthFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int _retVal = this.ocx.GetMovieLengthFromFile(filename);
-			return _retVal;
+			return this.ocx.GetMovieLengthFromFile(filename);
 		}
 
 
@@ -895,8 +894,7 @@ namespace AxRendaTra {
 		/// </summary>
 		public virtual bool GetFrameRealTime(int frameNum, out long realtime_value, out int realtime_zone) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GetFrameRealTime", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = this.ocx.GetFrameRealTime(frameNum, out realtime_value, out realtime_zone);
-			return _retVal;
+			return this.ocx.GetFrameRealTime(frameNum, out realtime_value, out realtime_zone);
 		}
 
 
@@ -906,15 +904,13 @@ namespace AxRendaTra {
 		/// </summary>
 		public virtual bool GotoFrameRealTime(long realtime_value) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GotoFrameRealTime", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = this.ocx.GotoFrameRealTime(realtime_value);
-			return _retVal;
+			return this.ocx.GotoFrameRealTime(realtime_value);
 		}
 
 
 		public virtual bool GetRealTimeZone(out int zone, out int daylight) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GetRealTimeZone", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = this.ocx.GetRealTimeZone(out zone, out daylight);
-			return _retVal;
+			return this.ocx.GetRealTimeZone(out zone, out daylight);
 		}
 
 
@@ -930,15 +926,13 @@ namespace AxRendaTra {
 
 		public virtual string GetSDKVersion() {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GetSDKVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string _retVal = this.ocx.GetSDKVersion();
-			return _retVal;
+			return this.ocx.GetSDKVersion();
 		}
 
 
 		public virtual string GetVersion() {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GetVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string _retVal = this.ocx.GetVersion();
-			return _retVal;
+			return this.ocx.GetVersion();
 		}
 
 
@@ -954,15 +948,13 @@ namespace AxRendaTra {
 		/// </summary>
 		public virtual bool LoadFile() {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("LoadFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = this.ocx.LoadFile();
-			return _retVal;
+			return this.ocx.LoadFile();
 		}
 
 
 		public virtual bool Play() {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("Play", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = this.ocx.Play();
-			return _retVal;
+			return this.ocx.Play();
 		}
 
 
@@ -1001,8 +993,7 @@ namespace AxRendaTra {
 
 		public virtual string GetMarkerText(int index) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GetMarkerText", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string _retVal = this.ocx.GetMarkerText(index);
-			return _retVal;
+			return this.ocx.GetMarkerText(index);
 		}
 
 
@@ -1020,29 +1011,25 @@ namespace AxRendaTra {
 
 		public virtual bool FrameWithMarker(int frameNum) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("FrameWithMarker", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = this.ocx.FrameWithMarker(frameNum);
-			return _retVal;
+			return this.ocx.FrameWithMarker(frameNum);
 		}
 
 
 		public virtual bool FrameWithPause(int frameNum) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("FrameWithPause", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = this.ocx.FrameWithPause(frameNum);
-			return _retVal;
+			return this.ocx.FrameWithPause(frameNum);
 		}
 
 
 		public virtual string GetFrameMarkerText(int frameNum) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GetFrameMarkerText", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string _retVal = this.ocx.GetFrameMarkerText(frameNum);
-			return _retVal;
+			return this.ocx.GetFrameMarkerText(frameNum);
 		}
 
 
 		public virtual int GetMarkerFrameNum(int markerNum) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GetMarkerFrameNum", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int _retVal = this.ocx.GetMarkerFrameNum(markerNum);
-			return _retVal;
+			return this.ocx.GetMarkerFrameNum(markerNum);
 		}
 
 
@@ -1066,15 +1053,13 @@ namespace AxRendaTra {
 
 		public virtual bool FrameWithUserPause(int frameNum) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("FrameWithUserPause", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = this.ocx.FrameWithUserPause(frameNum);
-			return _retVal;
+			return this.ocx.FrameWithUserPause(frameNum);
 		}
 
 
 		public virtual int GetFrameUserPauseId(int frameNum) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GetFrameUserPauseId", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int _retVal = this.ocx.GetFrameUserPauseId(frameNum);
-			return _retVal;
+			return this.ocx.GetFrameUserPauseId(frameNum);
 		}
 
 
@@ -1093,22 +1078,19 @@ namespace AxRendaTra {
 		/// </summary>
 		public virtual bool CopyCurrentFrameBitmap(int hDC) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("CopyCurrentFrameBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = this.ocx.CopyCurrentFrameBitmap(hDC);
-			return _retVal;
+			return this.ocx.CopyCurrentFrameBitmap(hDC);
 		}
 
 
 		public virtual bool GotoMarkerID(int iD) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GotoMarkerID", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool _retVal = this.ocx.GotoMarkerID(iD);
-			return _retVal;
+			return this.ocx.GotoMarkerID(iD);
 		}
 
 
 		public virtual int GetMarkerID(int index) {
 			if (this.ocx == null)	throw new AxHost.InvalidActiveXStateException("GetMarkerID", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int _retVal = this.ocx.GetMarkerID(index);
-			return _retVal;
+			return this.ocx.GetMarkerID(index);
 		}
 
 
